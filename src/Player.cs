@@ -109,6 +109,23 @@ namespace DrakensangEditor
         /// </summary>
         public String LocalizedName { get; set; }
 
+        /// <summary>
+        /// The character's items. Starts null; the inventory editor then loads them by Guid.
+        /// </summary>
+        public BindingListEx<ItemBaseEx> Items { get; set; }
+
+        public String Location
+        {
+            get
+            {
+                return _row["Location"].ToString();
+            }
+            set
+            {
+                _row["Location"] = value;
+            }
+        }
+
         public String Race
         {
             get
