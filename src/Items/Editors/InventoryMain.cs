@@ -254,8 +254,9 @@ namespace DrakensangEditor.Items.Editors
 			}
 			
 			if (hit.ColumnIndex < 0 && hit.RowIndex < 0) return;
-			// The hovered cell is selected so that the drop handler can read it from
-			// SelectedCells[0] as the target slot.
+			// The hovered cell is made the only selected cell so that the drop handler can read it
+			// from SelectedCells[0] as the target slot; Mono keeps earlier selected cells otherwise.
+			dgvInventoryPage1.ClearSelection();
 			dgvInventoryPage1[ hit.ColumnIndex, hit.RowIndex ].Selected = true;
 		}
 		
@@ -347,6 +348,7 @@ namespace DrakensangEditor.Items.Editors
 			}
 			
 			if (hit.ColumnIndex < 0 && hit.RowIndex < 0) return;
+			dgvInventoryPage2.ClearSelection();
 			dgvInventoryPage2[ hit.ColumnIndex, hit.RowIndex ].Selected = true;
 		}
 		
@@ -406,8 +408,8 @@ namespace DrakensangEditor.Items.Editors
 			
 			item.StorageGUID = _player.Guid;
 			item.Location = _player.Location;
-			// The target slot is the grid's selected cell, which DragOver set to the hovered cell.
-			// Both inventory grids use MultiSelect = false, so index 0 is the only selected cell.
+			// The target slot is the grid's selected cell, which DragOver set to the hovered cell as
+			// the only selected cell.
 			var cell = target.SelectedCells[0];
 			item.StorageSlotId = getSlotByCell(cell);
 			item.LoadTemplate(template);
@@ -419,6 +421,8 @@ namespace DrakensangEditor.Items.Editors
 			var obj = target.Rows[cell.RowIndex].DataBoundItem as InventoryRow;
 			obj[cell.ColumnIndex] = item;
 			target.RefreshEdit();
+			// The row does not tell the grid of the change, so the cell is repainted here.
+			target.InvalidateCell(cell);
 		}
 		
 		long getSlotByCell(DataGridViewCell cell)
@@ -485,6 +489,7 @@ namespace DrakensangEditor.Items.Editors
 			// playerItemsToRemove, which is exposed through PlayerItemsToRemove.
 			playerItems.Remove(item);
 			row[cell.ColumnIndex] = null;
+			dgv.InvalidateCell(cell);
 			playerItemsToRemove.Add(item);
 		}
 		
@@ -517,6 +522,11 @@ namespace DrakensangEditor.Items.Editors
 			// will act on. The other page's selection is cleared next.
 			if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
 			dgvInventoryPage1[ e.ColumnIndex, e.RowIndex ].Selected = true;
+			// Mono's grid never asks for a cell's menu, so the grid's own menu is set from the same
+			// handler before the right button is released.
+			var menu = new DataGridViewCellContextMenuStripNeededEventArgs(e.ColumnIndex, e.RowIndex);
+			dgvInventoryPage1_CellContextMenuStripNeeded(sender, menu);
+			dgvInventoryPage1.ContextMenuStrip = menu.ContextMenuStrip;
 			
 			if (dgvInventoryPage2.SelectedCells.Count > 0)
 				dgvInventoryPage2.SelectedCells[0].Selected = false;
@@ -526,6 +536,9 @@ namespace DrakensangEditor.Items.Editors
 		{
 			if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
 			dgvInventoryPage2[ e.ColumnIndex, e.RowIndex ].Selected = true;
+			var menu = new DataGridViewCellContextMenuStripNeededEventArgs(e.ColumnIndex, e.RowIndex);
+			dgvInventoryPage2_CellContextMenuStripNeeded(sender, menu);
+			dgvInventoryPage2.ContextMenuStrip = menu.ContextMenuStrip;
 			
 			if (dgvInventoryPage1.SelectedCells.Count > 0)
 				dgvInventoryPage1.SelectedCells[0].Selected = false;
