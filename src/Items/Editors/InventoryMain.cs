@@ -253,7 +253,7 @@ namespace DrakensangEditor.Items.Editors
 					e.Effect = DragDropEffects.None;
 			}
 			
-			if (hit.ColumnIndex < 0 && hit.RowIndex < 0) return;
+			if (hit.ColumnIndex < 0 || hit.RowIndex < 0) return;
 			// The hovered cell is made the only selected cell so that the drop handler can read it
 			// from SelectedCells[0] as the target slot; Mono keeps earlier selected cells otherwise.
 			dgvInventoryPage1.ClearSelection();
@@ -347,7 +347,7 @@ namespace DrakensangEditor.Items.Editors
 					e.Effect = DragDropEffects.None;
 			}
 			
-			if (hit.ColumnIndex < 0 && hit.RowIndex < 0) return;
+			if (hit.ColumnIndex < 0 || hit.RowIndex < 0) return;
 			dgvInventoryPage2.ClearSelection();
 			dgvInventoryPage2[ hit.ColumnIndex, hit.RowIndex ].Selected = true;
 		}
@@ -498,6 +498,7 @@ namespace DrakensangEditor.Items.Editors
 		{
 			// The menu opens only on occupied slots. Tag records the grid, so the edit and delete
 			// handlers act on that grid's selected cell.
+			if (e.RowIndex < 0) return;
 			var row = dgvInventoryPage1.Rows[e.RowIndex].DataBoundItem as InventoryRow;
 			if (row[e.ColumnIndex] == null) return;
 			
@@ -507,6 +508,7 @@ namespace DrakensangEditor.Items.Editors
 		
 		void dgvInventoryPage2_CellContextMenuStripNeeded(object sender, DataGridViewCellContextMenuStripNeededEventArgs e)
 		{
+			if (e.RowIndex < 0) return;
 			var row = dgvInventoryPage2.Rows[e.RowIndex].DataBoundItem as InventoryRow;
 			if (row[e.ColumnIndex] == null) return;
 			
