@@ -140,7 +140,7 @@ namespace DrakensangEditor.Items.Editors
 			this.dgvAvailableItems.Size = new System.Drawing.Size(215, 289);
 			this.dgvAvailableItems.TabIndex = 1;
 			this.dgvAvailableItems.CellMouseMove += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvAvailableItems_CellMouseMove);
-			this.dgvAvailableItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAvailableItems_CellContentDoubleClick);
+			this.dgvAvailableItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAvailableItems_CellDoubleClick);
 			// 
 			// colName
 			// 
@@ -314,7 +314,7 @@ namespace DrakensangEditor.Items.Editors
 			this.dgvEquippedItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dgvEquippedItems.Size = new System.Drawing.Size(169, 286);
 			this.dgvEquippedItems.TabIndex = 2;
-			this.dgvEquippedItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEquippedItems_CellContentDoubleClick);
+			this.dgvEquippedItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEquippedItems_CellDoubleClick);
 			// 
 			// label4
 			// 

@@ -546,7 +546,7 @@ namespace DrakensangEditor.Items.Editors
 				dgvInventoryPage1.SelectedCells[0].Selected = false;
 		}
 		
-		void dgvAvailableItems_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+		void dgvAvailableItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (e.RowIndex < 0) return;
 			var row = dgvAvailableItems.Rows[e.RowIndex];
@@ -568,7 +568,7 @@ namespace DrakensangEditor.Items.Editors
 			MessageBox.Show(message, "Available Actions", MessageBoxButtons.OK, MessageBoxIcon.Question);
 		}
 		
-		void dgvEquippedItems_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+		void dgvEquippedItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			if (e.RowIndex < 0) return;
 			var row = dgvEquippedItems.Rows[e.RowIndex];
