@@ -132,7 +132,7 @@ namespace DrakensangEditor.Tests
     public void TheHelpLinksShowTheirTexts()
     {
       var inventory=new Savegame().OpenInventory();
-      foreach (String label in new[] { "label2","label3","label4" })
+      foreach (String label in new[] { "lnkInventoryPage1","lnkInventoryPage2","lnkEquippedItems" })
       {
         var link=Ui.Get<LinkLabel>(inventory,label);
         String caption=null;

@@ -39,16 +39,16 @@ namespace DrakensangEditor.Items.Editors
 			this.splitContainer1 = new System.Windows.Forms.SplitContainer();
 			this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
 			this.panel1 = new System.Windows.Forms.Panel();
-			this.label2 = new System.Windows.Forms.LinkLabel();
+			this.lnkInventoryPage1 = new System.Windows.Forms.LinkLabel();
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.dgvInventoryPage2 = new System.Windows.Forms.DataGridView();
 			this.page2col1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.page2col2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.page2col3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.label3 = new System.Windows.Forms.LinkLabel();
+			this.lnkInventoryPage2 = new System.Windows.Forms.LinkLabel();
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.dgvEquippedItems = new System.Windows.Forms.DataGridView();
-			this.label4 = new System.Windows.Forms.LinkLabel();
+			this.lnkEquippedItems = new System.Windows.Forms.LinkLabel();
 			this.cmbItemCategory = new System.Windows.Forms.ComboBox();
 			this.label1 = new System.Windows.Forms.Label();
 			this.ctxItem = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -189,30 +189,30 @@ namespace DrakensangEditor.Items.Editors
 			// panel1
 			// 
 			this.panel1.Controls.Add(this.dgvInventoryPage1);
-			this.panel1.Controls.Add(this.label2);
+			this.panel1.Controls.Add(this.lnkInventoryPage1);
 			this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel1.Location = new System.Drawing.Point(3, 3);
 			this.panel1.Name = "panel1";
 			this.panel1.Size = new System.Drawing.Size(168, 317);
 			this.panel1.TabIndex = 2;
 			// 
-			// label2
+			// lnkInventoryPage1
 			// 
-			this.label2.Dock = System.Windows.Forms.DockStyle.Top;
-			this.label2.LinkArea = new System.Windows.Forms.LinkArea(18, 37);
-			this.label2.Location = new System.Drawing.Point(0, 0);
-			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(168, 31);
-			this.label2.TabIndex = 1;
-			this.label2.TabStop = true;
-			this.label2.Text = "Inventory Page I\r\nAvailable Functions";
-			this.label2.UseCompatibleTextRendering = true;
-			this.label2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.label2_LinkClicked);
+			this.lnkInventoryPage1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkInventoryPage1.LinkArea = new System.Windows.Forms.LinkArea(18, 37);
+			this.lnkInventoryPage1.Location = new System.Drawing.Point(0, 0);
+			this.lnkInventoryPage1.Name = "lnkInventoryPage1";
+			this.lnkInventoryPage1.Size = new System.Drawing.Size(168, 31);
+			this.lnkInventoryPage1.TabIndex = 1;
+			this.lnkInventoryPage1.TabStop = true;
+			this.lnkInventoryPage1.Text = "Inventory Page I\r\nAvailable Functions";
+			this.lnkInventoryPage1.UseCompatibleTextRendering = true;
+			this.lnkInventoryPage1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkInventoryPage_LinkClicked);
 			// 
 			// panel2
 			// 
 			this.panel2.Controls.Add(this.dgvInventoryPage2);
-			this.panel2.Controls.Add(this.label3);
+			this.panel2.Controls.Add(this.lnkInventoryPage2);
 			this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel2.Location = new System.Drawing.Point(177, 3);
 			this.panel2.Name = "panel2";
@@ -271,23 +271,23 @@ namespace DrakensangEditor.Items.Editors
 			this.page2col3.Name = "page2col3";
 			this.page2col3.ReadOnly = true;
 			// 
-			// label3
+			// lnkInventoryPage2
 			// 
-			this.label3.Dock = System.Windows.Forms.DockStyle.Top;
-			this.label3.LinkArea = new System.Windows.Forms.LinkArea(19, 38);
-			this.label3.Location = new System.Drawing.Point(0, 0);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(168, 31);
-			this.label3.TabIndex = 0;
-			this.label3.TabStop = true;
-			this.label3.Text = "Inventory Page II\r\nAvailable Functions";
-			this.label3.UseCompatibleTextRendering = true;
-			this.label3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.label2_LinkClicked);
+			this.lnkInventoryPage2.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkInventoryPage2.LinkArea = new System.Windows.Forms.LinkArea(19, 38);
+			this.lnkInventoryPage2.Location = new System.Drawing.Point(0, 0);
+			this.lnkInventoryPage2.Name = "lnkInventoryPage2";
+			this.lnkInventoryPage2.Size = new System.Drawing.Size(168, 31);
+			this.lnkInventoryPage2.TabIndex = 0;
+			this.lnkInventoryPage2.TabStop = true;
+			this.lnkInventoryPage2.Text = "Inventory Page II\r\nAvailable Functions";
+			this.lnkInventoryPage2.UseCompatibleTextRendering = true;
+			this.lnkInventoryPage2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkInventoryPage_LinkClicked);
 			// 
 			// panel3
 			// 
 			this.panel3.Controls.Add(this.dgvEquippedItems);
-			this.panel3.Controls.Add(this.label4);
+			this.panel3.Controls.Add(this.lnkEquippedItems);
 			this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.panel3.Location = new System.Drawing.Point(351, 3);
 			this.panel3.Name = "panel3";
@@ -316,18 +316,18 @@ namespace DrakensangEditor.Items.Editors
 			this.dgvEquippedItems.TabIndex = 2;
 			this.dgvEquippedItems.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEquippedItems_CellDoubleClick);
 			// 
-			// label4
+			// lnkEquippedItems
 			// 
-			this.label4.Dock = System.Windows.Forms.DockStyle.Top;
-			this.label4.LinkArea = new System.Windows.Forms.LinkArea(16, 20);
-			this.label4.Location = new System.Drawing.Point(0, 0);
-			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(169, 31);
-			this.label4.TabIndex = 0;
-			this.label4.TabStop = true;
-			this.label4.Text = "Equipped Items\r\nInfo";
-			this.label4.UseCompatibleTextRendering = true;
-			this.label4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.label4_LinkClicked);
+			this.lnkEquippedItems.Dock = System.Windows.Forms.DockStyle.Top;
+			this.lnkEquippedItems.LinkArea = new System.Windows.Forms.LinkArea(16, 20);
+			this.lnkEquippedItems.Location = new System.Drawing.Point(0, 0);
+			this.lnkEquippedItems.Name = "lnkEquippedItems";
+			this.lnkEquippedItems.Size = new System.Drawing.Size(169, 31);
+			this.lnkEquippedItems.TabIndex = 0;
+			this.lnkEquippedItems.TabStop = true;
+			this.lnkEquippedItems.Text = "Equipped Items\r\nInfo";
+			this.lnkEquippedItems.UseCompatibleTextRendering = true;
+			this.lnkEquippedItems.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkEquippedItems_LinkClicked);
 			// 
 			// cmbItemCategory
 			// 
@@ -408,11 +408,11 @@ namespace DrakensangEditor.Items.Editors
 		}
 		private System.Windows.Forms.DataGridViewTextBoxColumn colEquippedName;
 		private System.Windows.Forms.Panel panel2;
-		private System.Windows.Forms.LinkLabel label2;
-		private System.Windows.Forms.LinkLabel label4;
+		private System.Windows.Forms.LinkLabel lnkInventoryPage1;
+		private System.Windows.Forms.LinkLabel lnkEquippedItems;
 		private System.Windows.Forms.DataGridView dgvEquippedItems;
 		private System.Windows.Forms.Panel panel3;
-		private System.Windows.Forms.LinkLabel label3;
+		private System.Windows.Forms.LinkLabel lnkInventoryPage2;
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.DataGridViewTextBoxColumn colName;
 		private System.Windows.Forms.ToolStripMenuItem deleteItemToolStripMenuItem;

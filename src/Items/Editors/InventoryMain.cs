@@ -556,13 +556,13 @@ namespace DrakensangEditor.Items.Editors
 			Helper.ShowTemplateInfo(data);
 		}
 		
-		void label2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		void lnkInventoryPage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			string message = String.Format("Drag & Drop from Available Items list.{0}Edit item properties. (right click){0}Delete item from inventory COMPLETLY! (right click){0}", Environment.NewLine);
 			MessageBox.Show(message, "Available Actions", MessageBoxButtons.OK, MessageBoxIcon.Question);
 		}
 		
-		void label4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		void lnkEquippedItems_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			string message = String.Format("Edit item properties (double click){0}{0}" + "WARNING! There could be unwanted side effects if you unequip an item in the properties window. Please be careful and do it only if you really need to.", Environment.NewLine);
 			MessageBox.Show(message, "Available Actions", MessageBoxButtons.OK, MessageBoxIcon.Question);
